@@ -1,0 +1,26 @@
+namespace Unity.VisualScripting.Generated.Aot
+{
+    using System;
+    using Unity.VisualScripting;
+    using UnityEngine;
+    using UnityEngine.Scripting;
+
+    [Preserve]
+    public partial class AotStubs
+    {
+        [Preserve]
+        public static void TMPro_Examples_VertexShakeB_op_Equality()
+        {
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+
+            var o1 = left == right;
+
+            // These type arguments must keep matching operator ==, which takes two
+            // UnityEngine.Object inputs and returns bool.
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker0.Invoke(null, left, right);
+            invoker0.Invoke(null);
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace Unity.VisualScripting.Generated.Aot
+{
+    using System;
+    using Unity.VisualScripting;
+    using UnityEngine;
+    using UnityEngine.Scripting;
+
+    [Preserve]
+    public partial class AotStubs
+    {
+        [Preserve]
+        public static void TMPro_Examples_VertexShakeB_op_Inequality()
+        {
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+
+            // Binds to UnityEngine.Object's != because both locals use that declared type; with
+            // two nulls the result is false.
+            var o1 = left != right;
+
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker0.Invoke(null, left, right);
+            invoker0.Invoke(null);
+        }
+    }
+}

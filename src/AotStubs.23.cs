@@ -1,0 +1,26 @@
+namespace Unity.VisualScripting.Generated.Aot
+{
+    using System;
+    using Unity.VisualScripting;
+    using UnityEngine;
+    using UnityEngine.Scripting;
+
+    [Preserve]
+    public partial class AotStubs
+    {
+        [Preserve]
+        public static void TMPro_Examples_WarpTextExample_op_Equality()
+        {
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+
+            var o1 = left == right;
+
+            // The argument-taking and argument-free Invoke calls below both need compiled code, so
+            // each is referenced once.
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker0.Invoke(null, left, right);
+            invoker0.Invoke(null);
+        }
+    }
+}

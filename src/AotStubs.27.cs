@@ -1,0 +1,23 @@
+namespace Unity.VisualScripting.Generated.Aot
+{
+    using Unity.VisualScripting;
+    using UnityEngine.Scripting;
+
+    [Preserve]
+    public partial class AotStubs
+    {
+        [Preserve]
+        public static void UnityEngine_InputSystem_InputActionAsset_op_Inequality()
+        {
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            var o1 = left != right;
+
+            // The type arguments mirror operator !=, two UnityEngine.Object inputs and a bool
+            // result, for the AOT instantiation.
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker0.Invoke(null, left, right);
+            invoker0.Invoke(null);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Unity.VisualScripting.Generated.Aot
+{
+    using Unity.VisualScripting;
+    using UnityEngine.Scripting;
+
+    [Preserve]
+    public partial class AotStubs
+    {
+        [Preserve]
+        public static void UnityEngine_InputSystem_InputSettings_op_Inequality()
+        {
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            // Both locals are typed UnityEngine.Object, selecting that class's != operator; two
+            // nulls compare equal, so false.
+            var o1 = left != right;
+
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker0.Invoke(null, left, right);
+            invoker0.Invoke(null);
+        }
+    }
+}

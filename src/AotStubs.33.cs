@@ -1,0 +1,23 @@
+namespace Unity.VisualScripting.Generated.Aot
+{
+    using Unity.VisualScripting;
+    using UnityEngine.Scripting;
+
+    [Preserve]
+    public partial class AotStubs
+    {
+        [Preserve]
+        public static void UnityEngine_InputSystem_PlayerInput_op_Equality()
+        {
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            // Typed UnityEngine.Object on both sides, so == binds to that class's operator; null
+            // against null gives true.
+            var o1 = left == right;
+
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker0.Invoke(null, left, right);
+            invoker0.Invoke(null);
+        }
+    }
+}
