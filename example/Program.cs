@@ -1,7 +1,10 @@
 // The start: plays the engine's part for one job of the game's scripts and prints what came back.
 // Usage: dotnet run --project example -- COMMAND ARGS (see README.md).
 using System;
+using System.Globalization;
 using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.EventSystems;
 
 string command = args.Length > 0 ? args[0] : "";
 switch (command)
@@ -38,8 +41,40 @@ switch (command)
         Console.WriteLine($"savedTextPath: {bridge.savedTextPath}");
         break;
     }
+    case "joystick" when args.Length >= 2:
+    {
+        // Built as a scene would be: fields set while the background is inactive, then activated.
+        var background = new GameObject("Joystick", typeof(RectTransform));
+        background.SetActive(false);
+        var knob = new GameObject("Knob", typeof(RectTransform)).GetComponent<RectTransform>();
+        knob.parent = background.GetComponent<RectTransform>();
+        var joystick = background.AddComponent<HorizontalJoystick>();
+        joystick.knob = knob;
+        joystick.OnHorizontalChanged = new UnityEvent<float>();
+        joystick.OnHorizontalChanged.AddListener(value => Console.WriteLine(Invariant($"  OnHorizontalChanged {value}")));
+        background.SetActive(true);
+
+        // As the EventSystem sends them: a press at the first point, a drag to each later one,
+        // then a release, all from pointer 0.
+        var eventData = new PointerEventData { pointerId = 0 };
+        for (int i = 1; i < args.Length; i++)
+        {
+            string[] xy = args[i].Split(',');
+            eventData.position = new Vector2(float.Parse(xy[0], CultureInfo.InvariantCulture), float.Parse(xy[1], CultureInfo.InvariantCulture));
+            Console.WriteLine($"{(i == 1 ? "down" : "drag")} {args[i]}");
+            if (i == 1)
+                joystick.OnPointerDown(eventData);
+            else
+                joystick.OnDrag(eventData);
+            PrintJoystick(joystick);
+        }
+        Console.WriteLine("up");
+        joystick.OnPointerUp(eventData);
+        PrintJoystick(joystick);
+        break;
+    }
     default:
-        Console.Error.WriteLine("usage: open PATH | save PATH TEXT | browse | browse-save TEXT");
+        Console.Error.WriteLine("usage: open PATH | save PATH TEXT | browse | browse-save TEXT | joystick X,Y [X,Y ...]");
         return 1;
 }
 return 0;
@@ -56,4 +91,15 @@ static void PrintLoad(bool ok, FilePickerBridge bridge)
     Console.WriteLine($"returned: {ok}");
     Console.WriteLine($"selectedPath: {bridge.selectedPath}");
     Console.WriteLine($"textContent: {bridge.textContent}");
+}
+
+static void PrintJoystick(HorizontalJoystick joystick)
+{
+    Vector2 knob = joystick.knob.anchoredPosition;
+    Console.WriteLine(Invariant($"  horizontal {joystick.horizontal}, knob ({knob.x}, {knob.y})"));
+}
+
+static string Invariant(FormattableString text)
+{
+    return FormattableString.Invariant(text);
 }
