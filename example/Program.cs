@@ -2,6 +2,7 @@
 // Usage: dotnet run --project example -- COMMAND ARGS (see README.md).
 using System;
 using System.Globalization;
+using TMPro;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
@@ -73,8 +74,14 @@ switch (command)
         PrintJoystick(joystick);
         break;
     }
+    case "digits" when args.Length == 2:
+        TypeInto(new TMP_DigitValidator(), args[1]);
+        break;
+    case "phone" when args.Length == 2:
+        TypeInto(new TMP_PhoneNumberValidator(), args[1]);
+        break;
     default:
-        Console.Error.WriteLine("usage: open PATH | save PATH TEXT | browse | browse-save TEXT | joystick X,Y [X,Y ...]");
+        Console.Error.WriteLine("usage: open PATH | save PATH TEXT | browse | browse-save TEXT | joystick X,Y [X,Y ...] | digits TEXT | phone TEXT");
         return 1;
 }
 return 0;
@@ -102,4 +109,16 @@ static void PrintJoystick(HorizontalJoystick joystick)
 static string Invariant(FormattableString text)
 {
     return FormattableString.Invariant(text);
+}
+
+// As a TMP input field with a custom validator: each character goes through Validate with the
+// field's text and caret by ref, and the field keeps what comes back.
+static void TypeInto(TMP_InputValidator validator, string typed)
+{
+    string text = "";
+    int caret = 0;
+    foreach (char ch in typed)
+        validator.Validate(ref text, ref caret, ch);
+    Console.WriteLine($"text: \"{text}\"");
+    Console.WriteLine($"caret: {caret}");
 }

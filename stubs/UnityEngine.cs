@@ -35,6 +35,10 @@ namespace UnityEngine
         }
     }
 
+    public class ScriptableObject : Object
+    {
+    }
+
     public class Behaviour : Component
     {
         public bool enabled { get; set; } = true;
