@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// code that references operators and generic types, not for anything they return.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Stub for the implicit bool conversion. It references the operator both directly and

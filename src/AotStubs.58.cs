@@ -8,7 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// with them, the references to the operators and invoker instantiations below. Any new stub
     /// needs the same attribute.
     /// </summary>
-    [UnityEngine.Scripting.Preserve] public class AotStubs {
+    [UnityEngine.Scripting.Preserve] public partial class AotStubs {
         /// <summary>
         /// Nothing shown here calls this method; it only has to exist in the build. The == line
         /// makes the ahead-of-time build keep the equality operator declared on UnityEngine.Object,

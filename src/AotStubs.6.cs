@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot {
   /// visual scripting graphs reach through reflection.
   /// </summary>
   [Preserve]
-  public class AotStubs {
+  public partial class AotStubs {
     /// <summary>
     /// Equality for CharacterController references. Graphs compare these through the inherited
     /// UnityEngine.Object operator.

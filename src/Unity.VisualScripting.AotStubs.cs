@@ -7,7 +7,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// scripting runtime reaches by reflection. Preserve keeps code stripping from removing them.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub touches the member directly and again through its typed accessor. The
