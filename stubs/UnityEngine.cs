@@ -11,13 +11,7 @@ namespace UnityEngine
 {
     public class Object
     {
-        private string _name;
-
-        public virtual string name
-        {
-            get { return _name; }
-            set { _name = value; }
-        }
+        public virtual string name { get; set; }
 
         // Objects are never destroyed here, so an object exists while its reference is not null.
         public static implicit operator bool(Object exists)
