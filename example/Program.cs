@@ -2,6 +2,7 @@
 // Usage: dotnet run --project example -- COMMAND ARGS (see README.md).
 using System;
 using System.Globalization;
+using static System.FormattableString;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Events;
@@ -104,11 +105,6 @@ static void PrintJoystick(HorizontalJoystick joystick)
 {
     Vector2 knob = joystick.knob.anchoredPosition;
     Console.WriteLine(Invariant($"  horizontal {joystick.horizontal}, knob ({knob.x}, {knob.y})"));
-}
-
-static string Invariant(FormattableString text)
-{
-    return FormattableString.Invariant(text);
 }
 
 // As a TMP input field with a custom validator: each character goes through Validate with the
