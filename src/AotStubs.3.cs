@@ -463,6 +463,7 @@ namespace Unity.VisualScripting.Generated.Aot
       // Unary negation takes a single operand, so its invoker has one argument type plus the
       // result type.
       UnityEngine.Vector3  arg0 = default(UnityEngine.Vector3 );
+      UnityEngine.Vector3 returnValue = -arg0;
 
       var invoker0 = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3>(null);
       invoker0.Invoke(null, arg0);
@@ -643,6 +644,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       // The one-argument invoker matches the unary operator, like the Vector3 negation stub.
       UnityEngine.Vector2  arg0 = default(UnityEngine.Vector2 );
+      UnityEngine.Vector2 returnValue = -arg0;
 
       var invoker0 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2>(null);
       invoker0.Invoke(null, arg0);

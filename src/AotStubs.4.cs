@@ -118,7 +118,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Vector4_op_UnaryNegation()
 		{
-			UnityEngine.Vector4 a = default(UnityEngine.Vector4);
+			UnityEngine.Vector4 a = default(UnityEngine.Vector4); UnityEngine.Vector4 c = -a;
 			// The type arguments name the one-operand negation, which takes a Vector4 and returns
 			// a Vector4.
 			var invoker = new StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4>(null);
