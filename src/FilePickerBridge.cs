@@ -106,11 +106,18 @@ public class FilePickerBridge : MonoBehaviour
             if (!savePath.EndsWith(".txt"))
                 savePath += ".txt";
 
-            File.WriteAllText(savePath, saveText);
-            Debug.Log("Saved file to: " + savePath);
-            // Set only after the write returns, so it names a file that was written.
-            savedTextPath = savePath;
-            result = true;
+            try
+            {
+                File.WriteAllText(savePath, saveText);
+                Debug.Log("Saved file to: " + savePath);
+                // Set only after the write returns, so it names a file that was written.
+                savedTextPath = savePath;
+                result = true;
+            }
+            catch (Exception e)
+            {
+                Debug.LogError("Failed to save file: " + e.Message);
+            }
         }, () =>
         {
             Debug.Log("Save canceled.");

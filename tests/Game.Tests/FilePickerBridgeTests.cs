@@ -110,6 +110,16 @@ public class FilePickerBridgeTests : IDisposable
     }
 
     [Fact]
+    public void SaveTextFile_MissingFolder_ReturnsFalseWithoutThrowing()
+    {
+        _bridge.saveText = "lost";
+        Type(Path.Combine(_folder, "no such folder", "out") + "\n");
+
+        Assert.False(_bridge.SaveTextFile());
+        Assert.Null(_bridge.savedTextPath);
+    }
+
+    [Fact]
     public void SaveManualFile_PathEndingInTxt_IsKept()
     {
         string path = Path.Combine(_folder, "notes.txt");
