@@ -23,7 +23,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       // Writing the operator as an expression gives the compiler a direct static reference to it.
       // Reflection-only use gives the stripper nothing to follow.
-      var res75842 = (arg0 == arg1);
+      var result = (arg0 == arg1);
       // Building this closed generic type makes the ahead-of-time compiler emit native code for
       // this exact set of type arguments. A platform that cannot generate code at runtime cannot
       // create the instantiation later. The type arguments must match the operator's signature:
@@ -46,7 +46,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg1 = null;
       // Unity overloads != alongside == so that destroyed objects also compare equal to null.
       // Inequality has its own method, so it needs its own reference.
-      var res70965 = (arg0 != arg1);
+      var result = (arg0 != arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -60,7 +60,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg0 = null;
       // The cast calls UnityEngine.Object's implicit bool operator. In Unity it is false for null
       // and for destroyed objects, which is why graphs use it as a truth test.
-      var res37817 = (bool)arg0;
+      var result = (bool)arg0;
       // This is the one-argument form of the invoker: one operand, then the bool result. It is
       // kept for the implicit conversion.
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -75,7 +75,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       // The CharacterJoint operators resolve to the same UnityEngine.Object methods as the other
       // types. Each type still has its own stub because graphs look the operator up by the type
       // they were built against.
-      var res1878 = (arg0 == arg1);
+      var result = (arg0 == arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -85,7 +85,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_CharacterJoint_op_Inequality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res11596 = (arg0 != arg1);
+      var result = (arg0 != arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -99,7 +99,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_Collider_op_Implicit() {
       UnityEngine.Object arg0 = null;
       // Same UnityEngine.Object truth test, referenced under the Collider name.
-      var res41397 = (bool)arg0;
+      var result = (bool)arg0;
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0);
       invoker.Invoke(null);
@@ -109,7 +109,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_Collider_op_Equality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res62369 = (arg0 == arg1);
+      var result = (arg0 == arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -119,7 +119,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_Collider_op_Inequality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res78734 = (arg0 != arg1);
+      var result = (arg0 != arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -128,7 +128,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     [Preserve]
     public static void UnityEngine_ConfigurableJoint_op_Implicit() {
       UnityEngine.Object arg0 = null;
-      var res38826 = (bool)arg0;
+      var result = (bool)arg0;
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0);
       invoker.Invoke(null);
@@ -138,7 +138,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_ConfigurableJoint_op_Equality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res35952 = (arg0 == arg1);
+      var result = (arg0 == arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -148,7 +148,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_ConfigurableJoint_op_Inequality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res49524 = (arg0 != arg1);
+      var result = (arg0 != arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -161,7 +161,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     [Preserve]
     public static void UnityEngine_ConstantForce_op_Implicit() {
       UnityEngine.Object arg0 = null;
-      var res17135 = (bool)arg0;
+      var result = (bool)arg0;
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0);
       invoker.Invoke(null);
@@ -171,7 +171,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_ConstantForce_op_Equality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res38131 = (arg0 == arg1);
+      var result = (arg0 == arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -181,7 +181,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_ConstantForce_op_Inequality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res38686 = (arg0 != arg1);
+      var result = (arg0 != arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -190,7 +190,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     [Preserve]
     public static void UnityEngine_FixedJoint_op_Implicit() {
       UnityEngine.Object arg0 = null;
-      var res55177 = (bool)arg0;
+      var result = (bool)arg0;
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0);
       invoker.Invoke(null);
@@ -200,7 +200,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_FixedJoint_op_Equality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res78258 = (arg0 == arg1);
+      var result = (arg0 == arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -210,7 +210,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_FixedJoint_op_Inequality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res71153 = (arg0 != arg1);
+      var result = (arg0 != arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -219,7 +219,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     [Preserve]
     public static void UnityEngine_HingeJoint_op_Implicit() {
       UnityEngine.Object arg0 = null;
-      var res42621 = (bool)arg0;
+      var result = (bool)arg0;
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0);
       invoker.Invoke(null);
@@ -229,7 +229,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_HingeJoint_op_Equality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res35139 = (arg0 == arg1);
+      var result = (arg0 == arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -239,7 +239,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_HingeJoint_op_Inequality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res54135 = (arg0 != arg1);
+      var result = (arg0 != arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -252,7 +252,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     [Preserve]
     public static void UnityEngine_Joint_op_Implicit() {
       UnityEngine.Object arg0 = null;
-      var res26968 = (bool)arg0;
+      var result = (bool)arg0;
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0);
       invoker.Invoke(null);
@@ -262,7 +262,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_Joint_op_Equality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res40495 = (arg0 == arg1);
+      var result = (arg0 == arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -272,7 +272,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_Joint_op_Inequality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res32615 = (arg0 != arg1);
+      var result = (arg0 != arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -281,7 +281,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     [Preserve]
     public static void UnityEngine_MeshCollider_op_Implicit() {
       UnityEngine.Object arg0 = null;
-      var res13535 = (bool)arg0;
+      var result = (bool)arg0;
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0);
       invoker.Invoke(null);
@@ -291,7 +291,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_MeshCollider_op_Equality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res40401 = (arg0 == arg1);
+      var result = (arg0 == arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -301,7 +301,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_MeshCollider_op_Inequality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res35219 = (arg0 != arg1);
+      var result = (arg0 != arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -314,7 +314,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     [Preserve]
     public static void UnityEngine_PhysicsMaterial_op_Implicit() {
       UnityEngine.Object arg0 = null;
-      var res57465 = (bool)arg0;
+      var result = (bool)arg0;
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0);
       invoker.Invoke(null);
@@ -324,7 +324,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_PhysicsMaterial_op_Equality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res72423 = (arg0 == arg1);
+      var result = (arg0 == arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -334,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_PhysicsMaterial_op_Inequality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res60674 = (arg0 != arg1);
+      var result = (arg0 != arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -347,7 +347,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     [Preserve]
     public static void UnityEngine_Rigidbody_op_Implicit() {
       UnityEngine.Object arg0 = null;
-      var res40976 = (bool)arg0;
+      var result = (bool)arg0;
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0);
       invoker.Invoke(null);
@@ -357,7 +357,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_Rigidbody_op_Equality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res12043 = (arg0 == arg1);
+      var result = (arg0 == arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -367,7 +367,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_Rigidbody_op_Inequality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res26861 = (arg0 != arg1);
+      var result = (arg0 != arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -376,7 +376,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     [Preserve]
     public static void UnityEngine_SphereCollider_op_Implicit() {
       UnityEngine.Object arg0 = null;
-      var res28013 = (bool)arg0;
+      var result = (bool)arg0;
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0);
       invoker.Invoke(null);
@@ -386,7 +386,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_SphereCollider_op_Equality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res33623 = (arg0 == arg1);
+      var result = (arg0 == arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -396,7 +396,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_SphereCollider_op_Inequality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res64095 = (arg0 != arg1);
+      var result = (arg0 != arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -408,7 +408,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     [Preserve]
     public static void UnityEngine_SpringJoint_op_Implicit() {
       UnityEngine.Object arg0 = null;
-      var res2083 = (bool)arg0;
+      var result = (bool)arg0;
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0);
       invoker.Invoke(null);
@@ -418,7 +418,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_SpringJoint_op_Equality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res43816 = (arg0 == arg1);
+      var result = (arg0 == arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -428,7 +428,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_SpringJoint_op_Inequality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res14675 = (arg0 != arg1);
+      var result = (arg0 != arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -446,7 +446,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       // This conversion is RaycastHit2D's own operator, not the UnityEngine.Object one. It needs
       // its own generic instantiation because value-type arguments do not share compiled code with
       // reference types.
-      var res63843 = (bool)arg0;
+      var result = (bool)arg0;
       // The argument is a value type, so this instantiation gets its own native code. The
       // UnityEngine.Object stubs cannot cover it.
       var invoker = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, bool>(null);
@@ -459,7 +459,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object arg0 = null;
       // The 2D physics types inherit the same UnityEngine.Object operators, so their stubs match
       // the 3D ones apart from the name.
-      var res10374 = (bool)arg0;
+      var result = (bool)arg0;
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0);
       invoker.Invoke(null);
@@ -469,7 +469,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_Rigidbody2D_op_Equality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res62723 = (arg0 == arg1);
+      var result = (arg0 == arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -479,7 +479,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_Rigidbody2D_op_Inequality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res35901 = (arg0 != arg1);
+      var result = (arg0 != arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -492,7 +492,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     [Preserve]
     public static void UnityEngine_Collider2D_op_Implicit() {
       UnityEngine.Object arg0 = null;
-      var res10006 = (bool)arg0;
+      var result = (bool)arg0;
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0);
       invoker.Invoke(null);
@@ -502,7 +502,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_Collider2D_op_Equality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res64401 = (arg0 == arg1);
+      var result = (arg0 == arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -512,7 +512,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_Collider2D_op_Inequality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res19029 = (arg0 != arg1);
+      var result = (arg0 != arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -522,7 +522,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_CustomCollider2D_op_Implicit() {
       UnityEngine.Object arg0 = null;
       // CustomCollider2D follows the same pattern as the other 2D colliders.
-      var res59007 = (bool)arg0;
+      var result = (bool)arg0;
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0);
       invoker.Invoke(null);
@@ -532,7 +532,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_CustomCollider2D_op_Equality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res42454 = (arg0 == arg1);
+      var result = (arg0 == arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -542,7 +542,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_CustomCollider2D_op_Inequality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res21218 = (arg0 != arg1);
+      var result = (arg0 != arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -551,7 +551,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     [Preserve]
     public static void UnityEngine_CircleCollider2D_op_Implicit() {
       UnityEngine.Object arg0 = null;
-      var res18424 = (bool)arg0;
+      var result = (bool)arg0;
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0);
       invoker.Invoke(null);
@@ -561,7 +561,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_CircleCollider2D_op_Equality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res45105 = (arg0 == arg1);
+      var result = (arg0 == arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -571,7 +571,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_CircleCollider2D_op_Inequality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res60763 = (arg0 != arg1);
+      var result = (arg0 != arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -580,7 +580,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     [Preserve]
     public static void UnityEngine_CapsuleCollider2D_op_Implicit() {
       UnityEngine.Object arg0 = null;
-      var res38151 = (bool)arg0;
+      var result = (bool)arg0;
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0);
       invoker.Invoke(null);
@@ -590,7 +590,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_CapsuleCollider2D_op_Equality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res23808 = (arg0 == arg1);
+      var result = (arg0 == arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -600,7 +600,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_CapsuleCollider2D_op_Inequality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res2703 = (arg0 != arg1);
+      var result = (arg0 != arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -609,7 +609,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     [Preserve]
     public static void UnityEngine_EdgeCollider2D_op_Implicit() {
       UnityEngine.Object arg0 = null;
-      var res76125 = (bool)arg0;
+      var result = (bool)arg0;
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0);
       invoker.Invoke(null);
@@ -619,7 +619,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_EdgeCollider2D_op_Equality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res50333 = (arg0 == arg1);
+      var result = (arg0 == arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -629,7 +629,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void UnityEngine_EdgeCollider2D_op_Inequality() {
       UnityEngine.Object arg0 = null;
       UnityEngine.Object arg1 = null;
-      var res27685 = (arg0 != arg1);
+      var result = (arg0 != arg1);
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0, arg1);
       invoker.Invoke(null);
@@ -641,7 +641,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       // BoxCollider2D has only the truth-test stub here, with no equality or inequality stubs.
       // Graphs that compare BoxCollider2D values depend on the UnityEngine.Object stubs kept for
       // the other types.
-      var res30858 = (bool)arg0;
+      var result = (bool)arg0;
       var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
       invoker.Invoke(null, arg0);
       invoker.Invoke(null);

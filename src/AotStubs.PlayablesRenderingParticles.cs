@@ -30,15 +30,15 @@ namespace Unity.VisualScripting.Generated.Aot
            // StaticFunctionInvoker<Scene, Scene, bool> would have no compiled body on
            // ahead-of-time platforms, and a script comparing scenes would fail at runtime instead
            // of at build time.
-           StaticFunctionInvoker<Scene, Scene, bool> invoker_1 = new StaticFunctionInvoker<Scene, Scene, bool>(default);
+           StaticFunctionInvoker<Scene, Scene, bool> invoker = new StaticFunctionInvoker<Scene, Scene, bool>(default);
 
            // Both Invoke overloads are referenced so that each is compiled for these type
            // arguments. The arguments are defaults because only the call sites have to exist;
            // nothing here uses what the calls return.
-           invoker_1.Invoke(default, instance1, instance2);
+           invoker.Invoke(default, instance1, instance2);
            // The shorter overload is a separate method and needs its own reference, or it alone
            // could be missing from the ahead-of-time build while the longer one works.
-           invoker_1.Invoke(default);
+           invoker.Invoke(default);
 
         }
         /// <summary>
@@ -61,10 +61,10 @@ namespace Unity.VisualScripting.Generated.Aot
            // StaticFunctionInvoker<UnityEngine.Object, bool>. The truth test is declared on
            // UnityEngine.Object, so a derived type such as PlayerConnection reaches that one
            // operator, and only the method name tells which type a stub was generated for.
-           StaticFunctionInvoker<UnityEngine.Object, bool> invoker_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-           invoker_2.Invoke(default, instance);
-           invoker_2.Invoke(default);
+           invoker.Invoke(default, instance);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -79,10 +79,10 @@ namespace Unity.VisualScripting.Generated.Aot
            // The constructor receives default because the instance only has to exist for its
            // closed generic type to be instantiated. Two UnityEngine.Object arguments and a bool
            // result match the signature of both == and !=.
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_3.Invoke(default, instance1, instance2);
-           invoker_3.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -95,10 +95,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
            // The same closed type as in the Equality stub. Both operators have the signature
            // (Object, Object) to bool, so a single instantiation covers both.
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_4.Invoke(default, instance1, instance2);
-           invoker_4.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         /// <summary>
@@ -111,10 +111,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance = null;
            bool returnValue = (bool)instance;
 
-           StaticFunctionInvoker<UnityEngine.Object, bool> invoker_5 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-           invoker_5.Invoke(default, instance);
-           invoker_5.Invoke(default);
+           invoker.Invoke(default, instance);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -123,10 +123,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 == instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_6.Invoke(default, instance1, instance2);
-           invoker_6.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -135,10 +135,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 != instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_7.Invoke(default, instance1, instance2);
-           invoker_7.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         /// <summary>
@@ -151,10 +151,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance = null;
            bool returnValue = (bool)instance;
 
-           StaticFunctionInvoker<UnityEngine.Object, bool> invoker_8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-           invoker_8.Invoke(default, instance);
-           invoker_8.Invoke(default);
+           invoker.Invoke(default, instance);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -163,10 +163,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 == instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_9.Invoke(default, instance1, instance2);
-           invoker_9.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -175,10 +175,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 != instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_10.Invoke(default, instance1, instance2);
-           invoker_10.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -187,10 +187,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance = null;
            bool returnValue = (bool)instance;
 
-           StaticFunctionInvoker<UnityEngine.Object, bool> invoker_11 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-           invoker_11.Invoke(default, instance);
-           invoker_11.Invoke(default);
+           invoker.Invoke(default, instance);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -199,10 +199,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 == instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_12 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_12.Invoke(default, instance1, instance2);
-           invoker_12.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -211,10 +211,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 != instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_13.Invoke(default, instance1, instance2);
-           invoker_13.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -223,10 +223,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance = null;
            bool returnValue = (bool)instance;
 
-           StaticFunctionInvoker<UnityEngine.Object, bool> invoker_14 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-           invoker_14.Invoke(default, instance);
-           invoker_14.Invoke(default);
+           invoker.Invoke(default, instance);
+           invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_Rendering_RenderPipelineAsset_op_Equality()
@@ -234,10 +234,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 == instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_15 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_15.Invoke(default, instance1, instance2);
-           invoker_15.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -246,10 +246,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 != instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_16.Invoke(default, instance1, instance2);
-           invoker_16.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -258,10 +258,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance = null;
            bool returnValue = (bool)instance;
 
-           StaticFunctionInvoker<UnityEngine.Object, bool> invoker_17 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-           invoker_17.Invoke(default, instance);
-           invoker_17.Invoke(default);
+           invoker.Invoke(default, instance);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -270,10 +270,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 == instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_18.Invoke(default, instance1, instance2);
-           invoker_18.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -282,10 +282,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 != instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_19.Invoke(default, instance1, instance2);
-           invoker_19.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -294,10 +294,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance = null;
            bool returnValue = (bool)instance;
 
-           StaticFunctionInvoker<UnityEngine.Object, bool> invoker_20 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-           invoker_20.Invoke(default, instance);
-           invoker_20.Invoke(default);
+           invoker.Invoke(default, instance);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -306,10 +306,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 == instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_21.Invoke(default, instance1, instance2);
-           invoker_21.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -318,10 +318,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 != instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_22.Invoke(default, instance1, instance2);
-           invoker_22.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
         }
 
 
@@ -335,10 +335,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance = null;
            bool returnValue = (bool)instance;
 
-           StaticFunctionInvoker<UnityEngine.Object, bool> invoker_23 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-           invoker_23.Invoke(default, instance);
-           invoker_23.Invoke(default);
+           invoker.Invoke(default, instance);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -347,10 +347,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 == instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_24 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_24.Invoke(default, instance1, instance2);
-           invoker_24.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -359,10 +359,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 != instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_25.Invoke(default, instance1, instance2);
-           invoker_25.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -371,10 +371,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance = null;
            bool returnValue = (bool)instance;
 
-           StaticFunctionInvoker<UnityEngine.Object, bool> invoker_26 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-           invoker_26.Invoke(default, instance);
-           invoker_26.Invoke(default);
+           invoker.Invoke(default, instance);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -383,10 +383,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 == instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_27 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_27.Invoke(default, instance1, instance2);
-           invoker_27.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -395,10 +395,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 != instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_28.Invoke(default, instance1, instance2);
-           invoker_28.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -407,10 +407,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance = null;
            bool returnValue = (bool)instance;
 
-           StaticFunctionInvoker<UnityEngine.Object, bool> invoker_29 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-           invoker_29.Invoke(default, instance);
-           invoker_29.Invoke(default);
+           invoker.Invoke(default, instance);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -419,10 +419,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 == instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_30.Invoke(default, instance1, instance2);
-           invoker_30.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -431,10 +431,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 != instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_31 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_31.Invoke(default, instance1, instance2);
-           invoker_31.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
         }
 
 
@@ -448,10 +448,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance = null;
            bool returnValue = (bool)instance;
 
-           StaticFunctionInvoker<UnityEngine.Object, bool> invoker_32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-           invoker_32.Invoke(default, instance);
-           invoker_32.Invoke(default);
+           invoker.Invoke(default, instance);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -460,10 +460,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 == instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_33 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_33.Invoke(default, instance1, instance2);
-           invoker_33.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -472,10 +472,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 != instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_34.Invoke(default, instance1, instance2);
-           invoker_34.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
 
@@ -489,10 +489,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance = null;
            bool returnValue = (bool)instance;
 
-           StaticFunctionInvoker<UnityEngine.Object, bool> invoker_35 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-           invoker_35.Invoke(default, instance);
-           invoker_35.Invoke(default);
+           invoker.Invoke(default, instance);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -501,10 +501,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 == instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_36.Invoke(default, instance1, instance2);
-           invoker_36.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -513,10 +513,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 != instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_37.Invoke(default, instance1, instance2);
-           invoker_37.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         /// <summary>
@@ -530,10 +530,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance = null;
            bool returnValue = (bool)instance;
 
-           StaticFunctionInvoker<UnityEngine.Object, bool> invoker_38 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-           invoker_38.Invoke(default, instance);
-           invoker_38.Invoke(default);
+           invoker.Invoke(default, instance);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -542,10 +542,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 == instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_39 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_39.Invoke(default, instance1, instance2);
-           invoker_39.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -554,10 +554,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 != instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_40.Invoke(default, instance1, instance2);
-           invoker_40.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -566,10 +566,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance = null;
            bool returnValue = (bool)instance;
 
-           StaticFunctionInvoker<UnityEngine.Object, bool> invoker_41 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-           invoker_41.Invoke(default, instance);
-           invoker_41.Invoke(default);
+           invoker.Invoke(default, instance);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -578,10 +578,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 == instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_42 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_42.Invoke(default, instance1, instance2);
-           invoker_42.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -590,10 +590,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 != instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_43 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_43.Invoke(default, instance1, instance2);
-           invoker_43.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -602,10 +602,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance = null;
            bool returnValue = (bool)instance;
 
-           StaticFunctionInvoker<UnityEngine.Object, bool> invoker_44 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-           invoker_44.Invoke(default, instance);
-           invoker_44.Invoke(default);
+           invoker.Invoke(default, instance);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -614,11 +614,11 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 == instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_45 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_45.Invoke(default, instance1, instance2);
+           invoker.Invoke(default, instance1, instance2);
 
-           invoker_45.Invoke(default);
+           invoker.Invoke(default);
         }
         [Preserve]
         public static void UnityEngine_ParticleSystemForceField_op_Inequality()
@@ -626,10 +626,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 != instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_46 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_46.Invoke(default, instance1, instance2);
-           invoker_46.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -638,10 +638,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance = null;
            bool returnValue = (bool)instance;
 
-           StaticFunctionInvoker<UnityEngine.Object, bool> invoker_47 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-           invoker_47.Invoke(default, instance);
-           invoker_47.Invoke(default);
+           invoker.Invoke(default, instance);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -650,10 +650,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 == instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_48 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_48.Invoke(default, instance1, instance2);
-           invoker_48.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -662,10 +662,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 != instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_49 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_49.Invoke(default, instance1, instance2);
-           invoker_49.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -674,10 +674,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance = null;
            bool returnValue = (bool)instance;
 
-           StaticFunctionInvoker<UnityEngine.Object, bool> invoker_50 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-           invoker_50.Invoke(default, instance);
-           invoker_50.Invoke(default);
+           invoker.Invoke(default, instance);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -686,10 +686,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 == instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_51.Invoke(default, instance1, instance2);
-           invoker_51.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -698,10 +698,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 != instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_52 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_52.Invoke(default, instance1, instance2);
-           invoker_52.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -710,10 +710,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance = null;
            bool returnValue = (bool)instance;
 
-           StaticFunctionInvoker<UnityEngine.Object, bool> invoker_53 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-           invoker_53.Invoke(default, instance);
-           invoker_53.Invoke(default);
+           invoker.Invoke(default, instance);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -722,10 +722,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 == instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_54 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_54.Invoke(default, instance1, instance2);
-           invoker_54.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         [Preserve]
@@ -734,10 +734,10 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance1 = null, instance2 = null;
            bool returnValue = instance1 != instance2;
 
-           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_55 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-           invoker_55.Invoke(default, instance1, instance2);
-           invoker_55.Invoke(default);
+           invoker.Invoke(default, instance1, instance2);
+           invoker.Invoke(default);
 
         }
         /// <summary>
@@ -750,12 +750,12 @@ namespace Unity.VisualScripting.Generated.Aot
            UnityEngine.Object instance = null;
            bool returnValue = (bool)instance;
 
-           StaticFunctionInvoker<UnityEngine.Object, bool> invoker_56 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+           StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
            // The two-argument call covers the overload that takes the operand. The call after it
            // covers the overload that takes only the target.
-           invoker_56.Invoke(default, instance);
-           invoker_56.Invoke(default);
+           invoker.Invoke(default, instance);
+           invoker.Invoke(default);
         }
     }
 }

@@ -14,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             // The local is only there to give the cast below a variable of static type
             // UnityEngine.Object. It holds the default null reference, not a real object.
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var tmp1 = (bool)exists;
+            var result = (bool)exists;
             // Naming the closed generic type with these exact arguments makes the ahead-of-time
             // compiler emit StaticFunctionInvoker<UnityEngine.Object, bool>. Without it, a visual
             // script that builds this invoker by reflection at runtime would find no compiled code
@@ -41,7 +41,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             // This compiles a use of UnityEngine.Object's == operator so that the operator is not
             // stripped. With both operands null it would evaluate to true, and the value is
             // discarded.
-            var tmp2 = x == y;
+            var result = x == y;
             // The three type arguments are the two operands followed by the bool result. They must
             // match the operator's signature exactly, or the instantiation compiled here is not
             // the one requested at runtime.
@@ -63,7 +63,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object y = default(UnityEngine.Object);
             // This compiles a use of UnityEngine.Object's != operator. With both operands null it
             // would evaluate to false.
-            var tmp3 = x != y;
+            var result = x != y;
             // This is the same closed type as the == stub. Each stub still names it, so removing
             // one stub keeps the instantiation alive through the others.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
@@ -79,7 +79,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             // UnityEngine.Object rather than on the class in the method name, so the cast and
             // invoker here are the same ones compiled above.
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var tmp5 = (bool)exists;
+            var result = (bool)exists;
             // This is the same generic instantiation as in the first group. Repeating it does not
             // grow the build, because a closed generic type is compiled once.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
@@ -93,7 +93,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object y = default(UnityEngine.Object);
             // The result is still computed on two null references. Only the presence of the
             // operator call matters.
-            var tmp6 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -107,7 +107,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var tmp7 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -119,7 +119,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             // As in every group, the variable is null. Only its static type drives what gets
             // compiled.
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var tmp9 = (bool)exists;
+            var result = (bool)exists;
             // The type arguments must stay UnityEngine.Object and bool to match the implicit bool
             // operator that the runtime asks the invoker for.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
@@ -131,7 +131,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var tmp10 = x == y;
+            var result = x == y;
             // Operand order follows the operator's parameter order, which is left operand first.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
@@ -142,7 +142,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var tmp11 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -153,7 +153,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             // This group keeps the same three stubs under the names of another sample script.
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var tmp13 = (bool)exists;
+            var result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             // The typed call shape is kept for this instantiation.
             invoker.Invoke(null, exists);
@@ -165,7 +165,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var tmp14 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -175,7 +175,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var tmp15 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -187,7 +187,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             // This stub mirrors the others and depends on nothing specific to the sample script in
             // its name.
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var tmp17 = (bool)exists;
+            var result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -199,7 +199,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object y = default(UnityEngine.Object);
             // The == operator is used here so that it survives even in builds that never compare
             // objects directly.
-            var tmp18 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -209,7 +209,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var tmp19 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -221,7 +221,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             // The null value is enough, because the stub is preserved for compilation and never
             // called.
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var tmp21 = (bool)exists;
+            var result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -232,7 +232,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             // == on two null UnityEngine.Object references is true, but nothing reads the result.
-            var tmp22 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -242,7 +242,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var tmp23 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -253,7 +253,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             // The cast and invoker here are shared with every other group in the file.
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var tmp25 = (bool)exists;
+            var result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -264,7 +264,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             // The operands are null, so nothing here would touch a live object.
-            var tmp26 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -274,7 +274,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var tmp27 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -286,7 +286,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             // The pattern repeats for this sample script: the existence test, then equality, then
             // inequality.
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var tmp29 = (bool)exists;
+            var result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -296,7 +296,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var tmp30 = x == y;
+            var result = x == y;
             // Two operands and the bool result give the three type arguments.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
@@ -307,7 +307,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var tmp31 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -319,7 +319,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             // The local is null, and the explicit cast compiles against the implicit bool
             // operator.
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var tmp33 = (bool)exists;
+            var result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -330,7 +330,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             // As in every group, the comparison result is thrown away.
-            var tmp34 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -340,7 +340,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var tmp35 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -351,7 +351,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             // This stub has the same body as every other existence-test stub in the file.
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var tmp37 = (bool)exists;
+            var result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -362,7 +362,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             // The == operator stays reachable from compiled code through this line.
-            var tmp38 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -372,7 +372,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var tmp39 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -383,7 +383,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             // The body is unchanged from the other existence-test stubs.
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var tmp41 = (bool)exists;
+            var result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -394,7 +394,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             // Equality is kept on the same terms as the other groups.
-            var tmp42 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -404,7 +404,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var tmp43 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -415,7 +415,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             // This is one more existence-test stub with the same null local.
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var tmp45 = (bool)exists;
+            var result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -426,7 +426,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             // The == result is discarded, and warning 219 is suppressed for the whole class.
-            var tmp46 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -436,7 +436,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var tmp47 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -447,7 +447,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             // The pattern is repeated again with a null UnityEngine.Object.
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var tmp49 = (bool)exists;
+            var result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -458,7 +458,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             // The comparison is of two nulls and is used only for compilation.
-            var tmp50 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -468,7 +468,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var tmp51 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -479,7 +479,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             // This existence-test stub follows the same form as the rest.
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var tmp53 = (bool)exists;
+            var result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -490,7 +490,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             // Equality on UnityEngine.Object is kept referenced here as well.
-            var tmp54 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -500,7 +500,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var tmp55 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -511,7 +511,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             // This stub keeps the existence test for another sample script name.
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var tmp57 = (bool)exists;
+            var result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -522,7 +522,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             // It is the same == use on two null references.
-            var tmp58 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -532,7 +532,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var tmp59 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -543,7 +543,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             // The existence-test stub is repeated without change.
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var tmp61 = (bool)exists;
+            var result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -554,7 +554,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             // The == operator is referenced once more and its result is dropped.
-            var tmp62 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -564,7 +564,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var tmp63 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -575,7 +575,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             // This stub has the same null local and bool cast as the others.
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var tmp65 = (bool)exists;
+            var result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -586,7 +586,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             // It is the same equality reference used in every group.
-            var tmp66 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -596,7 +596,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var tmp67 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -607,7 +607,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             // The existence-test stub is unchanged from the other groups.
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var tmp69 = (bool)exists;
+            var result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -618,7 +618,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             // The == result here is also never read.
-            var tmp70 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -628,7 +628,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var tmp71 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -639,7 +639,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             // This last group repeats the stubs for one more sample script.
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var tmp73 = (bool)exists;
+            var result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -650,7 +650,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             // This is the last equality stub, with the same two-null comparison.
-            var tmp74 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -662,7 +662,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object y = default(UnityEngine.Object);
             // This is the last inequality stub. With two nulls it would evaluate to false, and the
             // result is not read.
-            var tmp75 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);

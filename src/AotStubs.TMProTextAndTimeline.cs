@@ -28,13 +28,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // The type arguments are the two operands followed by the bool result, in the
             // operator's own order. Any other order or type instantiates a different generic type
             // and leaves this one without compiled code.
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // This call passes the operands explicitly, so the argument-taking Invoke path is
             // referenced for this instantiation.
-            __g.Invoke(null, a, b);
+            invoker.Invoke(null, a, b);
             // The second call form is referenced as well, so both Invoke shapes of this
             // instantiation are compiled, not only the one above.
-            __g.Invoke(null);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -45,9 +45,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Inequality is a separate operator method from equality, so it needs its own
             // reference even though the invoker type matches the equality stub.
             bool value = a != b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -65,11 +65,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // This conversion has one operand, so the invoker takes two type arguments, the object
             // and the bool result. This is a different instantiation from the one the comparison
             // stubs use.
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // The operand is passed explicitly here, in the same way as the comparison calls, so
             // the argument-taking Invoke path exists for the one-operand instantiation too.
-            __g.Invoke(null, instance);
-            __g.Invoke(null);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -82,9 +82,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a == b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -96,9 +96,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a != b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -110,9 +110,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object instance = default(UnityEngine.Object);
             bool value = (bool)instance;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __g.Invoke(null, instance);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -121,9 +121,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a == b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -132,9 +132,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a != b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -146,9 +146,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object instance = default(UnityEngine.Object);
             bool value = (bool)instance;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __g.Invoke(null, instance);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -157,9 +157,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a == b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -168,9 +168,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a != b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -182,9 +182,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object instance = default(UnityEngine.Object);
             bool value = (bool)instance;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __g.Invoke(null, instance);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -193,9 +193,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a == b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -204,9 +204,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a != b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -218,9 +218,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object instance = default(UnityEngine.Object);
             bool value = (bool)instance;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __g.Invoke(null, instance);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -229,9 +229,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a == b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -240,9 +240,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a != b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -250,9 +250,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object instance = default(UnityEngine.Object);
             bool value = (bool)instance;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __g.Invoke(null, instance);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -261,9 +261,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a == b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -272,9 +272,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a != b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -286,9 +286,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object instance = default(UnityEngine.Object);
             bool value = (bool)instance;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __g.Invoke(null, instance);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -297,9 +297,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a == b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -308,9 +308,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a != b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -321,9 +321,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object instance = default(UnityEngine.Object);
             bool value = (bool)instance;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __g.Invoke(null, instance);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -332,9 +332,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a == b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -343,9 +343,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a != b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -353,9 +353,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object instance = default(UnityEngine.Object);
             bool value = (bool)instance;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __g.Invoke(null, instance);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -364,9 +364,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a == b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -375,9 +375,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a != b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -385,9 +385,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object instance = default(UnityEngine.Object);
             bool value = (bool)instance;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __g.Invoke(null, instance);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -396,9 +396,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a == b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -407,9 +407,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a != b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -417,9 +417,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object instance = default(UnityEngine.Object);
             bool value = (bool)instance;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __g.Invoke(null, instance);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -428,9 +428,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a == b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -439,9 +439,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a != b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -449,9 +449,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object instance = default(UnityEngine.Object);
             bool value = (bool)instance;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __g.Invoke(null, instance);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -460,9 +460,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a == b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -471,9 +471,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a != b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -485,9 +485,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object instance = default(UnityEngine.Object);
             bool value = (bool)instance;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __g.Invoke(null, instance);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -496,9 +496,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a == b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -507,9 +507,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a != b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -517,9 +517,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object instance = default(UnityEngine.Object);
             bool value = (bool)instance;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __g.Invoke(null, instance);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -528,9 +528,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a == b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -539,9 +539,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a != b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -553,9 +553,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object instance = default(UnityEngine.Object);
             bool value = (bool)instance;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __g.Invoke(null, instance);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -564,9 +564,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a == b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -575,9 +575,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a != b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -585,9 +585,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object instance = default(UnityEngine.Object);
             bool value = (bool)instance;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __g.Invoke(null, instance);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -596,9 +596,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a == b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -607,9 +607,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a != b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -617,9 +617,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object instance = default(UnityEngine.Object);
             bool value = (bool)instance;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __g.Invoke(null, instance);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -628,9 +628,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a == b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -639,9 +639,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a != b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -649,9 +649,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object instance = default(UnityEngine.Object);
             bool value = (bool)instance;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __g.Invoke(null, instance);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -660,9 +660,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a == b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -671,9 +671,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default(UnityEngine.Object);
             UnityEngine.Object b = default(UnityEngine.Object);
             bool value = a != b;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            __g.Invoke(null, a, b);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -685,9 +685,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object instance = default(UnityEngine.Object);
             bool value = (bool)instance;
-            var __g = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            __g.Invoke(null, instance);
-            __g.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, instance);
+            invoker.Invoke(null);
         }
     }
 }

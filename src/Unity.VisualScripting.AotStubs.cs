@@ -19,9 +19,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// enabled is declared on Behaviour, so the stub and its accessor are typed on
 			// Behaviour rather than BoxCollider2D.
-			UnityEngine.Behaviour instance1 = null;
-			bool returnValue = instance1.enabled;
-			instance1.enabled = false;
+			UnityEngine.Behaviour instance = null;
+			bool returnValue = instance.enabled;
+			instance.enabled = false;
 			// Both GetValue and SetValue are referenced so the getter and setter paths of this
 			// instantiation are compiled.
 			new InstancePropertyAccessor<UnityEngine.Behaviour, bool>(null).GetValue(null);
@@ -37,9 +37,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Transform_localScale()
 		{
-			UnityEngine.Transform instance6 = null;
-			UnityEngine.Vector3 returnValue = instance6.localScale;
-			instance6.localScale = default(UnityEngine.Vector3);
+			UnityEngine.Transform instance = null;
+			UnityEngine.Vector3 returnValue = instance.localScale;
+			instance.localScale = default(UnityEngine.Vector3);
 			new InstancePropertyAccessor<UnityEngine.Transform, UnityEngine.Vector3>(null).GetValue(null);
 			new InstancePropertyAccessor<UnityEngine.Transform, UnityEngine.Vector3>(null).SetValue(null, default(UnityEngine.Vector3));
 		}
@@ -60,18 +60,18 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// text is declared on TMP_Text, so TMP_Text, not TextMeshPro, is the type argument
 			// here.
-			TMPro.TMP_Text instance24 = null;
-			string returnValue = instance24.text;
-			instance24.text = default(string);
+			TMPro.TMP_Text instance = null;
+			string returnValue = instance.text;
+			instance.text = default(string);
 			new InstancePropertyAccessor<TMPro.TMP_Text, string>(null).GetValue(null);
 			new InstancePropertyAccessor<TMPro.TMP_Text, string>(null).SetValue(null, default(string));
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Transform_localPosition()
 		{
-			UnityEngine.Transform instance26 = null;
-			UnityEngine.Vector3 returnValue = instance26.localPosition;
-			instance26.localPosition = default(UnityEngine.Vector3);
+			UnityEngine.Transform instance = null;
+			UnityEngine.Vector3 returnValue = instance.localPosition;
+			instance.localPosition = default(UnityEngine.Vector3);
 			new InstancePropertyAccessor<UnityEngine.Transform, UnityEngine.Vector3>(null).GetValue(null);
 			new InstancePropertyAccessor<UnityEngine.Transform, UnityEngine.Vector3>(null).SetValue(null, default(UnityEngine.Vector3));
 		}
@@ -103,9 +103,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Tilemaps_Tilemap_HasTile()
 		{
-			UnityEngine.Tilemaps.Tilemap instance29 = null;
+			UnityEngine.Tilemaps.Tilemap instance = null;
 			UnityEngine.Vector3Int value0 = new UnityEngine.Vector3Int();
-			instance29.HasTile(value0);
+			instance.HasTile(value0);
 			new InstanceFunctionInvoker<UnityEngine.Tilemaps.Tilemap, UnityEngine.Vector3Int, bool>(null).Invoke(null, value0);
 			new InstanceFunctionInvoker<UnityEngine.Tilemaps.Tilemap, UnityEngine.Vector3Int, bool>(null).Invoke(null);
 		}
@@ -114,18 +114,18 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// WorldToCell is reached through GridLayout, so the invoker is typed on GridLayout
 			// rather than Tilemap.
-			UnityEngine.GridLayout instance30 = null;
+			UnityEngine.GridLayout instance = null;
 			UnityEngine.Vector3 value0 = new UnityEngine.Vector3();
-			instance30.WorldToCell(value0);
+			instance.WorldToCell(value0);
 			new InstanceFunctionInvoker<UnityEngine.GridLayout, UnityEngine.Vector3, UnityEngine.Vector3Int>(null).Invoke(null, value0);
 			new InstanceFunctionInvoker<UnityEngine.GridLayout, UnityEngine.Vector3, UnityEngine.Vector3Int>(null).Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_GameObject_tag()
 		{
-			UnityEngine.GameObject instance34 = null;
-			string returnValue = instance34.tag;
-			instance34.tag = default(string);
+			UnityEngine.GameObject instance = null;
+			string returnValue = instance.tag;
+			instance.tag = default(string);
 			new InstancePropertyAccessor<UnityEngine.GameObject, string>(null).GetValue(null);
 			new InstancePropertyAccessor<UnityEngine.GameObject, string>(null).SetValue(null, default(string));
 		}
@@ -137,35 +137,35 @@ namespace Unity.VisualScripting.Generated.Aot
 			// or SaveManualFile stops this file compiling until the stubs are regenerated. These
 			// are reached through InstanceFieldAccessor, so turning one into a property would need
 			// a property accessor instead.
-			FilePickerBridge instance38 = null;
-			string returnValue = instance38.manualPath;
-			instance38.manualPath = null;
+			FilePickerBridge instance = null;
+			string returnValue = instance.manualPath;
+			instance.manualPath = null;
 			new InstanceFieldAccessor<FilePickerBridge, string>(null).GetValue(null);
 			new InstanceFieldAccessor<FilePickerBridge, string>(null).SetValue(null, null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Tilemaps_Tilemap_RefreshAllTiles()
 		{
-			UnityEngine.Tilemaps.Tilemap instance41 = null;
-			instance41.RefreshAllTiles();
+			UnityEngine.Tilemaps.Tilemap instance = null;
+			instance.RefreshAllTiles();
 			new InstanceActionInvoker<UnityEngine.Tilemaps.Tilemap>(null).Invoke(null);
 			new InstanceActionInvoker<UnityEngine.Tilemaps.Tilemap>(null).Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Tilemaps_Tilemap_SetTile()
 		{
-			UnityEngine.Tilemaps.Tilemap instance42 = null;
+			UnityEngine.Tilemaps.Tilemap instance = null;
 			UnityEngine.Vector3Int value0 = new UnityEngine.Vector3Int();
 			UnityEngine.Tilemaps.TileBase value1 = null;
-			instance42.SetTile(value0, value1);
+			instance.SetTile(value0, value1);
 			new InstanceActionInvoker<UnityEngine.Tilemaps.Tilemap, UnityEngine.Vector3Int, UnityEngine.Tilemaps.TileBase>(null).Invoke(null, value0, value1);
 			new InstanceActionInvoker<UnityEngine.Tilemaps.Tilemap, UnityEngine.Vector3Int, UnityEngine.Tilemaps.TileBase>(null).Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void FilePickerBridge_OpenManualPath()
 		{
-			FilePickerBridge instance43 = null;
-			instance43.OpenManualPath();
+			FilePickerBridge instance = null;
+			instance.OpenManualPath();
 			// The bool type argument mirrors the method's return type. If OpenManualPath returned
 			// void, an action invoker would be needed instead.
 			new InstanceFunctionInvoker<FilePickerBridge, bool>(null).Invoke(null);
@@ -184,9 +184,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Camera_ScreenToWorldPoint()
 		{
-			UnityEngine.Camera instance46 = null;
+			UnityEngine.Camera instance = null;
 			UnityEngine.Vector3 value0 = new UnityEngine.Vector3();
-			instance46.ScreenToWorldPoint(value0);
+			instance.ScreenToWorldPoint(value0);
 			new InstanceFunctionInvoker<UnityEngine.Camera, UnityEngine.Vector3, UnityEngine.Vector3>(null).Invoke(null, value0);
 			new InstanceFunctionInvoker<UnityEngine.Camera, UnityEngine.Vector3, UnityEngine.Vector3>(null).Invoke(null);
 		}
@@ -205,45 +205,45 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_SpriteRenderer_flipX()
 		{
-			UnityEngine.SpriteRenderer instance49 = null;
-			bool returnValue = instance49.flipX;
-			instance49.flipX = false;
+			UnityEngine.SpriteRenderer instance = null;
+			bool returnValue = instance.flipX;
+			instance.flipX = false;
 			new InstancePropertyAccessor<UnityEngine.SpriteRenderer, bool>(null).GetValue(null);
 			new InstancePropertyAccessor<UnityEngine.SpriteRenderer, bool>(null).SetValue(null, false);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_ParticleSystemForceField_endRange()
 		{
-			UnityEngine.ParticleSystemForceField instance52 = null;
-			float returnValue = instance52.endRange;
-			instance52.endRange = 0F;
+			UnityEngine.ParticleSystemForceField instance = null;
+			float returnValue = instance.endRange;
+			instance.endRange = 0F;
 			new InstancePropertyAccessor<UnityEngine.ParticleSystemForceField, float>(null).GetValue(null);
 			new InstancePropertyAccessor<UnityEngine.ParticleSystemForceField, float>(null).SetValue(null, 0F);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_SpriteRenderer_color()
 		{
-			UnityEngine.SpriteRenderer instance53 = null;
-			UnityEngine.Color returnValue = instance53.color;
-			instance53.color = default(UnityEngine.Color);
+			UnityEngine.SpriteRenderer instance = null;
+			UnityEngine.Color returnValue = instance.color;
+			instance.color = default(UnityEngine.Color);
 			new InstancePropertyAccessor<UnityEngine.SpriteRenderer, UnityEngine.Color>(null).GetValue(null);
 			new InstancePropertyAccessor<UnityEngine.SpriteRenderer, UnityEngine.Color>(null).SetValue(null, default(UnityEngine.Color));
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_CircleCollider2D_radius()
 		{
-			UnityEngine.CircleCollider2D instance55 = null;
-			float returnValue = instance55.radius;
-			instance55.radius = 0F;
+			UnityEngine.CircleCollider2D instance = null;
+			float returnValue = instance.radius;
+			instance.radius = 0F;
 			new InstancePropertyAccessor<UnityEngine.CircleCollider2D, float>(null).GetValue(null);
 			new InstancePropertyAccessor<UnityEngine.CircleCollider2D, float>(null).SetValue(null, 0F);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Camera_orthographicSize()
 		{
-			UnityEngine.Camera instance56 = null;
-			float returnValue = instance56.orthographicSize;
-			instance56.orthographicSize = 0F;
+			UnityEngine.Camera instance = null;
+			float returnValue = instance.orthographicSize;
+			instance.orthographicSize = 0F;
 			new InstancePropertyAccessor<UnityEngine.Camera, float>(null).GetValue(null);
 			new InstancePropertyAccessor<UnityEngine.Camera, float>(null).SetValue(null, 0F);
 		}
@@ -268,86 +268,86 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void FilePickerBridge_saveText()
 		{
-			FilePickerBridge instance60 = null;
-			string returnValue = instance60.saveText;
-			instance60.saveText = null;
+			FilePickerBridge instance = null;
+			string returnValue = instance.saveText;
+			instance.saveText = null;
 			new InstanceFieldAccessor<FilePickerBridge, string>(null).GetValue(null);
 			new InstanceFieldAccessor<FilePickerBridge, string>(null).SetValue(null, null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_Dropdown_AddOptions()
 		{
-			TMPro.TMP_Dropdown instance62 = null;
+			TMPro.TMP_Dropdown instance = null;
 			System.Collections.Generic.List<string> value0 = null;
-			instance62.AddOptions(value0);
+			instance.AddOptions(value0);
 			new InstanceActionInvoker<TMPro.TMP_Dropdown, System.Collections.Generic.List<string>>(null).Invoke(null, value0);
 			new InstanceActionInvoker<TMPro.TMP_Dropdown, System.Collections.Generic.List<string>>(null).Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_Dropdown_RefreshShownValue()
 		{
-			TMPro.TMP_Dropdown instance63 = null;
-			instance63.RefreshShownValue();
+			TMPro.TMP_Dropdown instance = null;
+			instance.RefreshShownValue();
 			new InstanceActionInvoker<TMPro.TMP_Dropdown>(null).Invoke(null);
 			new InstanceActionInvoker<TMPro.TMP_Dropdown>(null).Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void FilePickerBridge_SaveTextFile()
 		{
-			FilePickerBridge instance69 = null;
-			instance69.SaveTextFile();
+			FilePickerBridge instance = null;
+			instance.SaveTextFile();
 			new InstanceFunctionInvoker<FilePickerBridge, bool>(null).Invoke(null);
 			new InstanceFunctionInvoker<FilePickerBridge, bool>(null).Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_Dropdown_value()
 		{
-			TMPro.TMP_Dropdown instance71 = null;
-			int returnValue = instance71.value;
-			instance71.value = 0;
+			TMPro.TMP_Dropdown instance = null;
+			int returnValue = instance.value;
+			instance.value = 0;
 			new InstancePropertyAccessor<TMPro.TMP_Dropdown, int>(null).GetValue(null);
 			new InstancePropertyAccessor<TMPro.TMP_Dropdown, int>(null).SetValue(null, 0);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_Dropdown_ClearOptions()
 		{
-			TMPro.TMP_Dropdown instance72 = null;
-			instance72.ClearOptions();
+			TMPro.TMP_Dropdown instance = null;
+			instance.ClearOptions();
 			new InstanceActionInvoker<TMPro.TMP_Dropdown>(null).Invoke(null);
 			new InstanceActionInvoker<TMPro.TMP_Dropdown>(null).Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Tilemaps_Tilemap_ClearAllTiles()
 		{
-			UnityEngine.Tilemaps.Tilemap instance76 = null;
-			instance76.ClearAllTiles();
+			UnityEngine.Tilemaps.Tilemap instance = null;
+			instance.ClearAllTiles();
 			new InstanceActionInvoker<UnityEngine.Tilemaps.Tilemap>(null).Invoke(null);
 			new InstanceActionInvoker<UnityEngine.Tilemaps.Tilemap>(null).Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_RectTransform_offsetMin()
 		{
-			UnityEngine.RectTransform instance78 = null;
-			UnityEngine.Vector2 returnValue = instance78.offsetMin;
-			instance78.offsetMin = default(UnityEngine.Vector2);
+			UnityEngine.RectTransform instance = null;
+			UnityEngine.Vector2 returnValue = instance.offsetMin;
+			instance.offsetMin = default(UnityEngine.Vector2);
 			new InstancePropertyAccessor<UnityEngine.RectTransform, UnityEngine.Vector2>(null).GetValue(null);
 			new InstancePropertyAccessor<UnityEngine.RectTransform, UnityEngine.Vector2>(null).SetValue(null, default(UnityEngine.Vector2));
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_RectTransform_offsetMax()
 		{
-			UnityEngine.RectTransform instance79 = null;
-			UnityEngine.Vector2 returnValue = instance79.offsetMax;
-			instance79.offsetMax = default(UnityEngine.Vector2);
+			UnityEngine.RectTransform instance = null;
+			UnityEngine.Vector2 returnValue = instance.offsetMax;
+			instance.offsetMax = default(UnityEngine.Vector2);
 			new InstancePropertyAccessor<UnityEngine.RectTransform, UnityEngine.Vector2>(null).GetValue(null);
 			new InstancePropertyAccessor<UnityEngine.RectTransform, UnityEngine.Vector2>(null).SetValue(null, default(UnityEngine.Vector2));
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Camera_backgroundColor()
 		{
-			UnityEngine.Camera instance82 = null;
-			UnityEngine.Color returnValue = instance82.backgroundColor;
-			instance82.backgroundColor = default(UnityEngine.Color);
+			UnityEngine.Camera instance = null;
+			UnityEngine.Color returnValue = instance.backgroundColor;
+			instance.backgroundColor = default(UnityEngine.Color);
 			new InstancePropertyAccessor<UnityEngine.Camera, UnityEngine.Color>(null).GetValue(null);
 			new InstancePropertyAccessor<UnityEngine.Camera, UnityEngine.Color>(null).SetValue(null, default(UnityEngine.Color));
 		}
@@ -371,44 +371,44 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void FilePickerBridge_selectedPath()
 		{
-			FilePickerBridge instance88 = null;
-			string returnValue = instance88.selectedPath;
-			instance88.selectedPath = null;
+			FilePickerBridge instance = null;
+			string returnValue = instance.selectedPath;
+			instance.selectedPath = null;
 			new InstanceFieldAccessor<FilePickerBridge, string>(null).GetValue(null);
 			new InstanceFieldAccessor<FilePickerBridge, string>(null).SetValue(null, null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void FilePickerBridge_savedTextPath()
 		{
-			FilePickerBridge instance90 = null;
-			string returnValue = instance90.savedTextPath;
-			instance90.savedTextPath = null;
+			FilePickerBridge instance = null;
+			string returnValue = instance.savedTextPath;
+			instance.savedTextPath = null;
 			new InstanceFieldAccessor<FilePickerBridge, string>(null).GetValue(null);
 			new InstanceFieldAccessor<FilePickerBridge, string>(null).SetValue(null, null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Tilemaps_Tilemap_GetTile()
 		{
-			UnityEngine.Tilemaps.Tilemap instance93 = null;
+			UnityEngine.Tilemaps.Tilemap instance = null;
 			UnityEngine.Vector3Int value0 = new UnityEngine.Vector3Int();
-			instance93.GetTile(value0);
+			instance.GetTile(value0);
 			new InstanceFunctionInvoker<UnityEngine.Tilemaps.Tilemap, UnityEngine.Vector3Int, UnityEngine.Tilemaps.TileBase>(null).Invoke(null, value0);
 			new InstanceFunctionInvoker<UnityEngine.Tilemaps.Tilemap, UnityEngine.Vector3Int, UnityEngine.Tilemaps.TileBase>(null).Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void FilePickerBridge_manualSavePath()
 		{
-			FilePickerBridge instance95 = null;
-			string returnValue = instance95.manualSavePath;
-			instance95.manualSavePath = null;
+			FilePickerBridge instance = null;
+			string returnValue = instance.manualSavePath;
+			instance.manualSavePath = null;
 			new InstanceFieldAccessor<FilePickerBridge, string>(null).GetValue(null);
 			new InstanceFieldAccessor<FilePickerBridge, string>(null).SetValue(null, null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void FilePickerBridge_SaveManualFile()
 		{
-			FilePickerBridge instance98 = null;
-			instance98.SaveManualFile();
+			FilePickerBridge instance = null;
+			instance.SaveManualFile();
 			new InstanceFunctionInvoker<FilePickerBridge, bool>(null).Invoke(null);
 			new InstanceFunctionInvoker<FilePickerBridge, bool>(null).Invoke(null);
 		}
@@ -452,9 +452,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Rigidbody2D_linearVelocity ()
 		{
-			UnityEngine.Rigidbody2D instance0 = null;
-			UnityEngine.Vector2 returnValue = instance0.linearVelocity;
-			instance0.linearVelocity = default(UnityEngine.Vector2);
+			UnityEngine.Rigidbody2D instance = null;
+			UnityEngine.Vector2 returnValue = instance.linearVelocity;
+			instance.linearVelocity = default(UnityEngine.Vector2);
 			new InstancePropertyAccessor <UnityEngine.Rigidbody2D, UnityEngine.Vector2>(null).GetValue (null);
 			new InstancePropertyAccessor <UnityEngine.Rigidbody2D, UnityEngine.Vector2>(null).SetValue (null, default(UnityEngine.Vector2));
 		}
@@ -463,9 +463,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// GetComponent(Type) is declared on Component, so a Light2DBase lookup goes through a
 			// Component-typed invoker.
-			UnityEngine.Component instance1 = null;
+			UnityEngine.Component instance = null;
 			System.Type value0 = null;
-			instance1.GetComponent (value0);
+			instance.GetComponent (value0);
 			new InstanceFunctionInvoker <UnityEngine.Component, System.Type, UnityEngine.Component>(null).Invoke (null, value0);
 			new InstanceFunctionInvoker <UnityEngine.Component, System.Type, UnityEngine.Component>(null).Invoke (null);
 		}
