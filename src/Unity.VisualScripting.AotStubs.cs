@@ -81,7 +81,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// value0 only records the constant. The accessor reaches PI through reflection by
 			// name, so the string "PI" must keep matching the field, and the flags must stay
 			// Public and Static, or GetField returns null.
-			float value0 = 3.14159274F;
+			float value0 = UnityEngine.Mathf.PI;
 			new StaticFieldAccessor<float>(typeof(UnityEngine.Mathf).GetField("PI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)).GetValue(null);
 		}
 		[UnityEngine.Scripting.Preserve]
