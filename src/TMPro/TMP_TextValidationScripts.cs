@@ -20,7 +20,7 @@ namespace TMPro
             }
 
             // Returning the zero char rejects the keystroke, and text and pos stay unchanged.
-            return (char)0;
+            return '\0';
         }
     }
 
